@@ -15,10 +15,9 @@ namespace Poker.Text {
 		public EnglishTexts() {
 
 			Add(K_SAVE, "Save");
-			// ToUpper() with no argument uses the current culture. Under a Turkish culture, for
-			// example, "i" becomes "İ", so derived upper-case entries can differ from the
-			// hand-written upper-case ones.
-			Add(K_SAVE_UPPER_CASE, GetString(K_SAVE).ToUpper());
+			// ToUpperInvariant() ignores the current culture, so derived upper-case entries read
+			// the same under a Turkish culture, for example, as the hand-written upper-case ones.
+			Add(K_SAVE_UPPER_CASE, GetString(K_SAVE).ToUpperInvariant());
 			Add(K_CANCEL, "Cancel");
 			Add(K_OK, "Ok");
 			Add(K_OR, "or");
@@ -48,7 +47,7 @@ namespace Poker.Text {
 			Add(K_MORE, "More");
 			Add(K_MORE_APPS_UPPER_CASE, "MORE APPS");
 			Add(K_REPORT_A_PROBLEM, "Report a problem");
-			Add(K_REPORT_A_PROBLEM_UPPER_CASE, GetString(K_REPORT_A_PROBLEM).ToUpper());
+			Add(K_REPORT_A_PROBLEM_UPPER_CASE, GetString(K_REPORT_A_PROBLEM).ToUpperInvariant());
 			Add(K_REQUEST_A_FEATURE, "Request a feature");
 			Add(K_INVITE_FRIENDS, "Invite Friends");
 			Add(K_CONNECT_IT_TO_BBM, "Connect it to BBM");
@@ -71,7 +70,7 @@ namespace Poker.Text {
 			Add(K_CHAT_BUTTON_HOTKEY, "You can use 'Space' button to open chat");
 			Add(K_ACTION_BETTING_BUTTON_HOTKEY, "Hotkeys for betting buttons");
 			Add(K_LOG_IN_WITH_FACEBOOK, "Log in with Facebook");
-			Add(K_LOG_IN_WITH_FACEBOOK_UPPER_CASE, GetString(K_LOG_IN_WITH_FACEBOOK).ToUpper());
+			Add(K_LOG_IN_WITH_FACEBOOK_UPPER_CASE, GetString(K_LOG_IN_WITH_FACEBOOK).ToUpperInvariant());
 			Add(K_LOG_IN_WITH_BBM, "Log in with BBM");
 			Add(K_GUEST, "Guest");
 			Add(K_LOG_IN_AS_GUEST, "Log in as " + GetString(K_GUEST));
@@ -120,17 +119,17 @@ namespace Poker.Text {
 			Add(K_QUIT, "Quit");
 			Add(K_WATCH, "Watch");
 			Add(K_HELP, "Help");
-			Add(K_HELP_UPPER_CASE, GetString(K_HELP).ToUpper());
+			Add(K_HELP_UPPER_CASE, GetString(K_HELP).ToUpperInvariant());
 			Add(K_OPTIONS, "Options");
-			Add(K_OPTIONS_UPPER_CASE, GetString(K_OPTIONS).ToUpper());
+			Add(K_OPTIONS_UPPER_CASE, GetString(K_OPTIONS).ToUpperInvariant());
 			Add(K_ABOUT, "About");
 			Add(K_LEAVE, "Leave");
 			Add(K_BUY_IN, "Buy in");
 			Add(K_GET_CHIPS, "Get chips");
-			Add(K_GET_CHIPS_UPPER_CASE, GetString(K_GET_CHIPS).ToUpper());
+			Add(K_GET_CHIPS_UPPER_CASE, GetString(K_GET_CHIPS).ToUpperInvariant());
 			Add(K_EDIT_AVATAR, "Edit Avatar");
 			Add(K_CONNECTING, "Connecting...");
-			Add(K_CONNECTING_UPPER_CASE, GetString(K_CONNECTING).ToUpper());
+			Add(K_CONNECTING_UPPER_CASE, GetString(K_CONNECTING).ToUpperInvariant());
 			Add(K_LATER, "Later");
 			Add(K_LIKE_IT_DIALOG_MESSAGE, "Please let other people know about this app by posting a good review!!!");
 			Add(K_BONUS_GRANTED, "Bonus granted: ");
@@ -164,18 +163,18 @@ namespace Poker.Text {
 			Add(K_SEND_UPPER_CASE, K_SEND);
 			Add(K_SELECT_ALL, "ALL");
 			Add(K_CLOSE, "Close");
-			Add(K_CLOSE_UPPER_CASE, GetString(K_CLOSE).ToUpper());
+			Add(K_CLOSE_UPPER_CASE, GetString(K_CLOSE).ToUpperInvariant());
 			Add(K_WAITING_FOR_ANOTHER_PLAYER, "Waiting for another player...");
 			Add(K_PLAY_NOW, "Play now");
-			Add(K_PLAY_NOW_UPPER_CASE, GetString(K_PLAY_NOW).ToUpper());
+			Add(K_PLAY_NOW_UPPER_CASE, GetString(K_PLAY_NOW).ToUpperInvariant());
 			Add(K_INVITE_A_FRIEND, "Invite a friend");
-			Add(K_INVITE_A_FRIEND_UPPER_CASE, GetString(K_INVITE_A_FRIEND).ToUpper());
+			Add(K_INVITE_A_FRIEND_UPPER_CASE, GetString(K_INVITE_A_FRIEND).ToUpperInvariant());
 			Add(K_FRIENDS_READY_TO_PLAY, "FRIENDS READY TO PLAY");
 			Add(K_CLICK_TO_SEE_OTHER_FRIENDS, "Click to see other friends");
 			Add(K_BACK_TO_LOBBY, "Back to lobby");
 			Add(K_TIP_DEALER, "TIP DEALER");
 			Add(K_INVITE, "Invite");
-			Add(K_INVITE_UPPER_CASE, GetString(K_INVITE).ToUpper());
+			Add(K_INVITE_UPPER_CASE, GetString(K_INVITE).ToUpperInvariant());
 			Add(K_SIT_UPPER_CASE, "SIT");
 			Add(K_MINI_GAMES, "MINI GAMES");
 			Add(K_BUY_CHIPS, "Buy chips");
@@ -193,7 +192,7 @@ namespace Poker.Text {
 			Add(K_BLINDS, "Blinds");
 			Add(K_MIN_MAX_BUY_IN, "Min/Max Buy-in");
 			Add(K_HOLDEM_TABLES, "Hold'em tables");
-			Add(K_HOLDEM_TABLES_UPPER_CASE, GetString(K_HOLDEM_TABLES).ToUpper());
+			Add(K_HOLDEM_TABLES_UPPER_CASE, GetString(K_HOLDEM_TABLES).ToUpperInvariant());
 			Add(K_SIT_IN_FAILED, "Buy-in failed");
 			Add(K_CHANGE_TABLE, "Change table");
 			Add(K_ACCOUNT_BALANCE_LABEL, "Your account balance: ");
@@ -245,13 +244,13 @@ namespace Poker.Text {
 			Add(K_CHEERS, "Cheers");
 			Add(K_SORRY, "Sorry");
 			Add(K_GOOD_LUCK, "Good luck");
-			Add(K_GOOD_LUCK_UPPER_CASE, GetString(K_GOOD_LUCK).ToUpper());
+			Add(K_GOOD_LUCK_UPPER_CASE, GetString(K_GOOD_LUCK).ToUpperInvariant());
 			Add(K_HAHA, "Haha");
 			Add(K_ENABLE_CHAT_QUESTION, "Chat is disabled. Would you like to enable it now?");
 			Add(K_PREMIUM_AVATARS, "Premium avatars");
-			Add(K_PREMIUM_AVATARS_UPPER_CASE, GetString(K_PREMIUM_AVATARS).ToUpper());
+			Add(K_PREMIUM_AVATARS_UPPER_CASE, GetString(K_PREMIUM_AVATARS).ToUpperInvariant());
 			Add(K_FREE_AVATARS, "Free avatars");
-			Add(K_FREE_AVATARS_UPPER_CASE, GetString(K_FREE_AVATARS).ToUpper());
+			Add(K_FREE_AVATARS_UPPER_CASE, GetString(K_FREE_AVATARS).ToUpperInvariant());
 			Add(K_PURCHASE_FAILED_MESSAGE, "The in-app purchase failed due to a known issue. Please download our special app and make all your purchases using it.");
 			Add(K_PURCHASE_SUCCESSFUL_MESSAGE, "The purchase of {purchase} was successful");
 			Add(K_PURCHASE_QUEUED_MESSAGE, "Purchase is queued for processing. You will be notified once it is completed");
@@ -272,7 +271,7 @@ namespace Poker.Text {
 			Add(K_ROUND_TURN, "Turn");
 			Add(K_ROUND_RIVER, "River");
 			Add(K_PICK_YOUR_POKER_FACE, "Pick your poker face:");
-			Add(K_PICK_YOUR_POKER_FACE_UPPER_CASE, GetString(K_PICK_YOUR_POKER_FACE).ToUpper());
+			Add(K_PICK_YOUR_POKER_FACE_UPPER_CASE, GetString(K_PICK_YOUR_POKER_FACE).ToUpperInvariant());
 			Add(K_ACHIEVEMENTS_UPPER_CASE, "COMING SOON");
 			Add(K_CURRENT_ACCOUNT, "Current account");
 			Add(K_YOU_ARE_LOGGING_WITH_ACCOUNT,"You're going to log in with {account}.");
@@ -363,7 +362,7 @@ namespace Poker.Text {
 			Add(K_ACCEPT_SEND_ALL, "Accept and Send All");
 			Add(K_CHIPS_BOXES_SENT, "FREE chips were successfully sent");
 			Add(K_SOUND_CREDITS_LABEL, "Sound credits");
-			Add(K_SOUND_CREDITS_LABEL_UPPER_CASE, GetString(K_SOUND_CREDITS_LABEL).ToUpper());
+			Add(K_SOUND_CREDITS_LABEL_UPPER_CASE, GetString(K_SOUND_CREDITS_LABEL).ToUpperInvariant());
 			Add(K_GET_FREE_CHIPS, "Get free chips");
 			Add(K_GET_FREE_CHIPS_INVITE_FRIENDS, "Invite friends and get {}$100K {}chips per friend from {}iOS {}and {}Android {}or {}$50K {}chips per friend from other platforms");
 			Add(K_GET_FREE_CHIPS_LOG_IN_FB_ON_IOS, "Log in on {}iOS {}device and get {}$50K {}chips");

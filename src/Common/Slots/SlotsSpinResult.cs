@@ -1,0 +1,6 @@
+namespace Poker.Common.Slots
+{
+    public class SlotsSpinResult
+    {
+    }
+}

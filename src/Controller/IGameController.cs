@@ -1,0 +1,6 @@
+namespace Poker.Controller
+{
+    public interface IGameController
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Poker.Controller
+{
+    public enum TypeDialog
+    {
+        Invite,
+        MysteryBox
+    }
+}

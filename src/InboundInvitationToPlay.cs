@@ -1,0 +1,6 @@
+namespace Poker
+{
+    public class InboundInvitationToPlay
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.Model.Game
+{
+    public interface IGameState
+    {
+    }
+}

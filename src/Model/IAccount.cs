@@ -1,0 +1,6 @@
+namespace Poker.Model
+{
+    public interface IAccount
+    {
+    }
+}

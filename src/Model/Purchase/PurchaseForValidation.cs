@@ -1,0 +1,6 @@
+namespace Poker.Model.Purchase
+{
+    public class PurchaseForValidation
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.Network.Context
+{
+    public class LobbyContext
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.Network.Context.Smart
+{
+    public class SmartHoldemTableContext
+    {
+    }
+}

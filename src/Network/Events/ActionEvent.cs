@@ -1,0 +1,6 @@
+namespace Poker.Network.Events
+{
+    public class ActionEvent
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.Network.Listener
+{
+    public class HoldemTableListener
+    {
+    }
+}

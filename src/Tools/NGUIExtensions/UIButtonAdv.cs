@@ -1,0 +1,6 @@
+namespace Poker.Tools.NGUIExtensions
+{
+    public class UIButtonAdv : UIButton
+    {
+    }
+}

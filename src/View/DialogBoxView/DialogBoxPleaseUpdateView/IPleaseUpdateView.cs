@@ -1,0 +1,6 @@
+namespace Poker.View.DialogBoxView.DialogBoxPleaseUpdateView
+{
+    public interface IPleaseUpdateView : IView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.View.DialogBoxView.DialogBoxWaitNextHandView
+{
+    public interface IWaitNextHandView : IView
+    {
+    }
+}

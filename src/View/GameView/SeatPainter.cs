@@ -1,0 +1,6 @@
+namespace Poker.View.GameView
+{
+    public class SeatPainter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Poker.View.HandRankingView
+{
+    public interface IHandRankingView : IView
+    {
+    }
+}

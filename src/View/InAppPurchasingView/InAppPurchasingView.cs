@@ -1,0 +1,11 @@
+namespace Poker.View.InAppPurchasingView
+{
+    public class InAppPurchasingView
+    {
+        public enum PurchaseType
+        {
+            Chips,
+            Coins
+        }
+    }
+}

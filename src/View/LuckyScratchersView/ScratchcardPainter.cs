@@ -1,0 +1,6 @@
+namespace Poker.View.LuckyScratchersView
+{
+    public class ScratchcardPainter
+    {
+    }
+}

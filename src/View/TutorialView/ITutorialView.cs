@@ -1,0 +1,6 @@
+namespace Poker.View.TutorialView
+{
+    public interface ITutorialView : IView
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace XmlModel.Common.Player
+{
+    public class SeatedPlayer
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the game engine's Collision: an empty class, so the client's code that names it builds.
+namespace UnityEngine
+{
+    public class Collision
+    {
+    }
+}
