@@ -109,11 +109,11 @@ namespace Poker.Controller
             }
         }
 
-        private void OnSubmitDialogButtonClicked(List<string> credentialsIds)
+        private void OnSubmitDialogButtonClicked(List<string> friendIds)
         {
             if (SubmitDialogButtonClicked != null)
             {
-                SubmitDialogButtonClicked(this, credentialsIds, _selectType);
+                SubmitDialogButtonClicked(this, friendIds, _selectType);
             }
         }
 
